@@ -1,5 +1,4 @@
 using System;
-using Brimerel.Adapt.BaseModel;
 using Brimerel.Agent.Service.Model.Metadata;
 
 namespace Brimerel.Agent.Service.Model.General

@@ -17,8 +17,8 @@ namespace Brimerel.Agent.Service.Model.SqliteModel
         public override string ToString()
         {
             var value = UserName;
-            // The role is appended only for Admin or NotAssigned; other roles show the name alone.
-            if (Role == LocalInstUserRole.Admin || Role == LocalInstUserRole.NotAssigned)
+            // The role is appended only for Admin or Unspecified; other roles show the name alone.
+            if (Role == LocalInstUserRole.Admin || Role == LocalInstUserRole.Unspecified)
                 value += $" {Role}";
 
             if (IsActive)

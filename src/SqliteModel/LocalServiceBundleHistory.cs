@@ -1,7 +1,7 @@
 using System;
 using Brimerel.Agent.Service.Model.Metadata;
 using Brimerel.Agent.Service.Model.Util;
-using Brimerel.Adapt.BaseModel;
+using Brimerel.Agent.Service.Model.General;
 using System.Collections.Generic;
 
 namespace Brimerel.Agent.Service.Model.SqliteModel
