@@ -41,8 +41,10 @@ namespace Brimerel.Agent.Service.Model.Util
             _process.BeginErrorReadLine();
             _process.BeginOutputReadLine();
 
-            // The bool result is ignored; a child still running after the timeout is left running.
-            _process.WaitForExit(_timeoutSeconds * 1000); // - How many seconds to wait for process
+            // Once the child has exited, the parameterless wait lets the asynchronous readers finish;
+            // a child still running after the timeout is left running.
+            if (_process.WaitForExit(_timeoutSeconds * 1000)) // - How many seconds to wait for process
+                _process.WaitForExit();
 
             // ExitCode throws if the process has not exited, so a timeout ends in an exception
             // here.
