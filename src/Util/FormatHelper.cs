@@ -48,8 +48,9 @@ namespace Brimerel.Agent.Service.Model.Util
             // MB".
             decimal dSize = size;
             dSize = dSize / unit;
-            // "#,###.#" prints no leading zero, so 51 bytes (0.0498 KB) prints as ".1 KB".
-            return String.Format("{0:#,###.#} {1}", dSize, type);
+            // "#,###.#" prints no leading zero, so 52 bytes (0.0508 KB) prints as ".1 KB"; a size that
+            // rounds to zero, such as 51 bytes, takes the third section and prints as "0 KB".
+            return String.Format("{0:#,###.#;-#,###.#;0} {1}", dSize, type);
         }
 
         /// <summary>

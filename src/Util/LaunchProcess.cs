@@ -42,32 +42,40 @@ namespace Brimerel.Agent.Service.Model.Util
             _process.BeginOutputReadLine();
 
             // Once the child has exited, the parameterless wait lets the asynchronous readers finish;
-            // a child still running after the timeout is left running.
+            // a child still running after the timeout is killed, and the timed wait lets it exit so
+            // that its exit code can be read.
             if (_process.WaitForExit(_timeoutSeconds * 1000)) // - How many seconds to wait for process
                 _process.WaitForExit();
+            else
+            {
+                _process.Kill();
+                _process.WaitForExit(_timeoutSeconds * 1000);
+            }
 
-            // ExitCode throws if the process has not exited, so a timeout ends in an exception
-            // here.
-            return new LaunchProcessResult() { ExitCode = _process.ExitCode, Output = _stringBuilder.ToString() };
+            lock (_stringBuilder)
+                return new LaunchProcessResult() { ExitCode = _process.ExitCode, Output = _stringBuilder.ToString() };
         }
 
         public void process_Exited(object sender, EventArgs e)
         {
-            // Handlers run on pool threads and write to the shared StringBuilder without locking.
-            _stringBuilder.AppendLine($"process exited with code {_process.ExitCode}");
+            // Handlers run on pool threads, so each one locks the shared StringBuilder.
+            lock (_stringBuilder)
+                _stringBuilder.AppendLine($"process exited with code {_process.ExitCode}");
         }
 
         public void process_ErrorDataReceived(object sender, DataReceivedEventArgs e)
         {
             // A null Data marks the end of the stream and is skipped.
             if (e.Data != null)
-                _stringBuilder.AppendLine("process exited with error " + e.Data.ToString());
+                lock (_stringBuilder)
+                    _stringBuilder.AppendLine("process exited with error " + e.Data.ToString());
         }
 
         public void process_OutputDataReceived(object sender, DataReceivedEventArgs e)
         {
             if (e.Data != null)
-                _stringBuilder.AppendLine("process output data received " + e.Data.ToString());
+                lock (_stringBuilder)
+                    _stringBuilder.AppendLine("process output data received " + e.Data.ToString());
         }
     }
 

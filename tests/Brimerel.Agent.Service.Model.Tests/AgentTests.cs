@@ -17,6 +17,8 @@ namespace Brimerel.Agent.Service.Model.Tests
             Assert.Equal(3, result.ExitCode);
             Assert.Contains("process output data received hello", result.Output);
             Assert.Contains("process exited with error oops", result.Output);
+            // A child still running at the timeout is killed; 137 is the exit code of a SIGKILL.
+            Assert.Equal(137, new LaunchProcess("sleep", "30", 1).Start().ExitCode);
         }
 
         [Fact]
