@@ -13,7 +13,7 @@ namespace Brimerel.Agent.Service.Model.SqliteModel
         public string MongoId { get; set; }
 
         /// <summary>
-        /// Never set by these constructors, so MedianRuntime throws while it is null.
+        /// Never set by these constructors; MedianRuntime gives 0 while it is null.
         /// </summary>
         public List<LocalMethodRunTimeMeasurement> runTimeMeasurements { get; set; }
 
@@ -41,8 +41,8 @@ namespace Brimerel.Agent.Service.Model.SqliteModel
         {
             get
             {
-                // An empty list gives 0 instead of the exception from GetMedian.
-                if(runTimeMeasurements.Count == 0)
+                // A null or empty list gives 0 instead of the exception from GetMedian.
+                if(runTimeMeasurements == null || runTimeMeasurements.Count == 0)
                     return 0;
 
                 return GetMedian(runTimeMeasurements.Select(m=>m.MeasuredRunTime).ToArray());

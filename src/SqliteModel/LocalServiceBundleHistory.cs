@@ -67,7 +67,7 @@ namespace Brimerel.Agent.Service.Model.SqliteModel
                 RequestId = localServiceBundleHistory.RequestId,
                 Error = localServiceBundleHistory.Error,
                 HistoryDate = localServiceBundleHistory.HistoryDate,                
-                HistoryDateString = localServiceBundleHistory.HistoryDate.ToString("MM/dd/yyyy") + "; " + localServiceBundleHistory.HistoryDate.ToShortTimeString() + " " + GetTimeZoneAbbrevation(),
+                HistoryDateString = localServiceBundleHistory.HistoryDate.ToString("MM/dd/yyyy") + "; " + localServiceBundleHistory.HistoryDate.ToShortTimeString() + " " + GetTimeZoneAbbrevation(localServiceBundleHistory.HistoryDate),
                 IsUploaded = localServiceBundleHistory.IsUploaded,
                 ServiceBundleName = localServiceBundleHistory.ServiceBundleName,
                 ServiceBundleFullPath = localServiceBundleHistory.ServiceBundleFullPath,
@@ -111,14 +111,15 @@ namespace Brimerel.Agent.Service.Model.SqliteModel
         }
 
         /// <summary>
-        /// Builds initials from the standard time zone name, e.g. "Pacific Standard Time" gives
-        /// "PST"; an empty name gives an empty string.
+        /// Builds initials from the time zone name in force at the date, e.g. "Pacific Standard Time"
+        /// gives "PST" and "Pacific Daylight Time" gives "PDT"; an empty name gives an empty string.
         /// </summary>
-        private static string GetTimeZoneAbbrevation()
+        private static string GetTimeZoneAbbrevation(DateTime date)
         {
             // RemoveEmptyEntries keeps repeated spaces from yielding empty words, which would make
             // word[0] throw.
-            var words = TimeZone.CurrentTimeZone.StandardName.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            var zone = TimeZone.CurrentTimeZone;
+            var words = (zone.IsDaylightSavingTime(date) ? zone.DaylightName : zone.StandardName).Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             string abbreviation = string.Empty;
             foreach (var word in words)
             {

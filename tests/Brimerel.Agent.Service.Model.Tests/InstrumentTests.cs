@@ -91,6 +91,7 @@ namespace Brimerel.Agent.Service.Model.Tests
             Assert.Throws<FormatException>(() => new LocalMethodRunTime(@"c:\run.meth", "ab12"));
             Assert.Throws<Exception>(() => LocalMethodRunTime.GetMedian(new double[0]));
             Assert.Equal(0, new LocalMethodRunTime { runTimeMeasurements = new List<LocalMethodRunTimeMeasurement>() }.MedianRuntime);
+            Assert.Equal(0, new LocalMethodRunTime("run.meth", "ab12").MedianRuntime);
         }
     }
 }

@@ -32,7 +32,8 @@ namespace Brimerel.Agent.Service.Model.Tests
 
             var back = row.ToServiceBundleHistoryVm();
 #pragma warning disable CS0618 // the mapper reads the zone through System.TimeZone
-            var zoneWords = TimeZone.CurrentTimeZone.StandardName.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            var zone = TimeZone.CurrentTimeZone;
+            var zoneWords = (zone.IsDaylightSavingTime(vm.HistoryDate) ? zone.DaylightName : zone.StandardName).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 #pragma warning restore CS0618
             Assert.Equal("03/10/2024; 14:30 " + string.Concat(zoneWords.Select(w => w[0])), back.HistoryDateString);
             Assert.Equal("/data/bundle.zip", back.FileUploadProgressData.SourceFileFullPath);
