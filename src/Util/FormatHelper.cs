@@ -13,8 +13,7 @@ namespace Brimerel.Agent.Service.Model.Util
         {
             if (size == 0)
             {
-                // Zero is handled first so it prints "0 KB" rather than the empty text the format
-                // gives for zero.
+                // Zero is handled first and prints "0 KB", as the format's zero section would.
                 return "0 " + (useBits ? "Kb" : "KB");
             }
             if (useBits)
