@@ -35,25 +35,29 @@ namespace Brimerel.Agent.Service.Model.Util
 
         public LaunchProcessResult Start()
         {
-            _process.Start();
-
-            // Reading starts right after Start so a full pipe buffer cannot block the child.
-            _process.BeginErrorReadLine();
-            _process.BeginOutputReadLine();
-
-            // Once the child has exited, the parameterless wait lets the asynchronous readers finish;
-            // a child still running after the timeout is killed, and the timed wait lets it exit so
-            // that its exit code can be read.
-            if (_process.WaitForExit(_timeoutSeconds * 1000)) // - How many seconds to wait for process
-                _process.WaitForExit();
-            else
+            // The Process is disposed when Start ends, whether the launch succeeds or throws.
+            using (_process)
             {
-                _process.Kill();
-                _process.WaitForExit(_timeoutSeconds * 1000);
-            }
+                _process.Start();
 
-            lock (_stringBuilder)
-                return new LaunchProcessResult() { ExitCode = _process.ExitCode, Output = _stringBuilder.ToString() };
+                // Reading starts right after Start so a full pipe buffer cannot block the child.
+                _process.BeginErrorReadLine();
+                _process.BeginOutputReadLine();
+
+                // Once the child has exited, the parameterless wait lets the asynchronous readers finish;
+                // a child still running after the timeout is killed, and the timed wait lets it exit so
+                // that its exit code can be read.
+                if (_process.WaitForExit(_timeoutSeconds * 1000)) // - How many seconds to wait for process
+                    _process.WaitForExit();
+                else
+                {
+                    _process.Kill();
+                    _process.WaitForExit(_timeoutSeconds * 1000);
+                }
+
+                lock (_stringBuilder)
+                    return new LaunchProcessResult() { ExitCode = _process.ExitCode, Output = _stringBuilder.ToString() };
+            }
         }
 
         public void process_Exited(object sender, EventArgs e)
