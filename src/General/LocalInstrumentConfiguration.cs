@@ -1,5 +1,6 @@
 using System;
 using Brimerel.Agent.Service.Model.Metadata;
+using Brimerel.Agent.Service.Model.Util;
 
 namespace Brimerel.Agent.Service.Model.General
 {
@@ -147,11 +148,11 @@ namespace Brimerel.Agent.Service.Model.General
         public bool IsLatestSiiConfigured()
         {
             // Throws a NullReferenceException when Id is null.
-            if (Id.Equals("SiiXcalibur", StringComparison.InvariantCultureIgnoreCase))
+            if (Id.Equals(IAConstants.InstrumentSiiId, StringComparison.InvariantCultureIgnoreCase))
             {
                 // new Version throws on text like "1.4b"; "1.4" and "1.10" both pass, "1.3.9" does
                 // not.
-                return DriverVersion != null && new Version(DriverVersion).CompareTo(new Version("1.4")) >= 0;
+                return DriverVersion != null && new Version(DriverVersion).CompareTo(new Version(IAConstants.SIIMinVersionSupported)) >= 0;
             }
             else
             {
