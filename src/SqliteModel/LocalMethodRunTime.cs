@@ -63,8 +63,7 @@ namespace Brimerel.Agent.Service.Model.SqliteModel
             int mid = size / 2;
             // Odd count takes the middle item; even count averages the two middle ones, so
             // {1,3,4,8} gives 3.5.
-            double median = (size % 2 != 0) ? (double)sortedPNumbers[mid] : ((double)sortedPNumbers[mid] + (double)sortedPNumbers[mid - 1]) / 2;
-            return median;
+            return (size % 2 != 0) ? sortedPNumbers[mid] : (sortedPNumbers[mid] + sortedPNumbers[mid - 1]) / 2;
         }
     }
 }

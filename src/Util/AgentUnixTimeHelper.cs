@@ -21,8 +21,7 @@ namespace Brimerel.Agent.Service.Model.Util
 
             // The cast truncates fractions of a millisecond; 1.5 seconds after the epoch gives
             // 1500.
-            long unixTime = (long)span.TotalMilliseconds;
-            return unixTime;
+            return (long)span.TotalMilliseconds;
         }
     }
 }

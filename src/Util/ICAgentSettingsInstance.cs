@@ -22,11 +22,9 @@ namespace Brimerel.Agent.Service.Model.Util
         {
             // A token counts only if its unencrypted master token is present and the device id
             // passes the format check.
-            var hasToken = Token != null
-                           && Token.MasterTokenUnencrypted != null
-                           && AgentDeviceIdFormat.IsCorrect(Token.DeviceId);
-
-            return hasToken;
+            return Token != null
+                   && Token.MasterTokenUnencrypted != null
+                   && AgentDeviceIdFormat.IsCorrect(Token.DeviceId);
         }
 
         public static bool HasCertificate()

@@ -72,14 +72,14 @@ namespace Brimerel.Agent.Service.Model.Util
             // A null Data marks the end of the stream and is skipped.
             if (e.Data != null)
                 lock (_stringBuilder)
-                    _stringBuilder.AppendLine("process exited with error " + e.Data.ToString());
+                    _stringBuilder.AppendLine("process exited with error " + e.Data);
         }
 
         public void process_OutputDataReceived(object sender, DataReceivedEventArgs e)
         {
             if (e.Data != null)
                 lock (_stringBuilder)
-                    _stringBuilder.AppendLine("process output data received " + e.Data.ToString());
+                    _stringBuilder.AppendLine("process output data received " + e.Data);
         }
     }
 
